@@ -25,9 +25,9 @@ public class MonoBehaviour
     public static T Load<T>(params (string, object)[] fields) where T : MonoBehaviour, new()
     {
         var loaded = new T();
-        foreach (var (name, value) in fields) typeof(T).GetField(name, (BindingFlags)36).SetValue(loaded, value);
+        foreach (var (name, value) in fields) typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loaded, value);
         scene.Add(loaded);
-        typeof(T).GetMethod("Awake", (BindingFlags)36)?.Invoke(loaded, null);
+        typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(loaded, null);
         return loaded;
     }
 }
